@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEditor;
+
+namespace Com.LuisPedroFonseca.ProCamera2D
+{
+    [CustomEditor(typeof(ProCamera2DCinematics))]
+    [CanEditMultipleObjects]
+    public class ProCamera2DCinematicsEditor : Editor
+    {
+        public override void OnInspectorGUI()
+        {
+            DrawDefaultInspector();
+            
+			#if UNITY_4_6
+			this.Repaint();
+			#endif
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEditor;
+
+namespace Com.LuisPedroFonseca.ProCamera2D
+{
+    [CustomEditor(typeof(ProCamera2DForwardFocus))]
+    public class ProCamera2DForwardFocusEditor : Editor
+    {
+        public override void OnInspectorGUI()
+        {
+            DrawDefaultInspector();
+            
+			#if UNITY_4_6
+			this.Repaint();
+			#endif
+        }
+    }
+}
