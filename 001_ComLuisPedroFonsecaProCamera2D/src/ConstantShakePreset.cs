@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Com.LuisPedroFonseca.ProCamera2D
+{
+    public class ConstantShakePreset : ScriptableObject
+    {
+    }
+}
