@@ -40,27 +40,24 @@ namespace UnityEditor
         public void DrawDefaultInspector()
         {
             Console.WriteLine("Script: " + target.GetType().Name);
+            // Unity finds drawers by their attribute in every loaded assembly, internal ones included.
+            var drawers = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                .Where(t => t.IsDefined(typeof(CustomPropertyDrawer), false))
+                .ToDictionary(t => t.GetCustomAttribute<CustomPropertyDrawer>().type);
             var row = 1;
             foreach (var field in target.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
                 var position = new Rect(0, 18 * row++, 300, 16);
-                var attribute = field.GetCustomAttributes<PropertyAttribute>().FirstOrDefault(a => DrawerFor(a) != null);
+                var attribute = field.GetCustomAttributes<PropertyAttribute>().FirstOrDefault(a => drawers.ContainsKey(a.GetType()));
                 if (attribute == null)
                 {
                     Console.WriteLine(field.Name + ": " + field.GetValue(target));
                     continue;
                 }
-                var drawer = (PropertyDrawer)Activator.CreateInstance(DrawerFor(attribute), true);
+                var drawer = (PropertyDrawer)Activator.CreateInstance(drawers[attribute.GetType()], true);
                 drawer.attribute = attribute;
                 drawer.OnGUI(position, new SerializedProperty(target, field), new GUIContent(field.Name));
             }
-        }
-
-        // Unity finds drawers by their attribute in every loaded assembly, internal ones included.
-        static Type DrawerFor(PropertyAttribute attribute)
-        {
-            return AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-                .FirstOrDefault(t => t.GetCustomAttribute<CustomPropertyDrawer>()?.type == attribute.GetType());
         }
     }
 
