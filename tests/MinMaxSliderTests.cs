@@ -12,6 +12,7 @@ public class MinMaxSliderTests
         [MinMaxSlider(0, 10)] public Vector2 PlainSwapped = new Vector2(8, 2);
         [MinMaxSlider(0, 10)] public Vector2 PlainOutside = new Vector2(-5, 20);
         [MinMaxSlider(0, 10)] public float Single = 4;
+        [MinMaxSlider(0, 10, true)] public Vector2 Xy = new Vector2(8, 2);
     }
 
     [Fact]
@@ -21,6 +22,10 @@ public class MinMaxSliderTests
         var output = Capture.Output(new Editor { target = ranges }.OnInspectorGUI);
 
         Assert.Equal(new Vector2(2, 2), ranges.ShownSwapped);
+        Assert.Contains("MinMaxSlider (x:150, y:18, width:102,", output);
+        Assert.Contains("FloatField   S (x:254, y:18,", output);
+        Assert.Contains("FloatField SHO (x:316.5, y:18,", output);
+        Assert.Equal(new Vector2(2, 2), ranges.Xy);
         Assert.Equal(new Vector2(0, 10), ranges.ShownOutside);
         Assert.Equal(new Vector2(8, 8), ranges.PlainSwapped);
         Assert.Equal(new Vector2(-5, 10), ranges.PlainOutside);

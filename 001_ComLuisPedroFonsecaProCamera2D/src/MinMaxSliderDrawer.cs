@@ -32,8 +32,9 @@ namespace Com.LuisPedroFonseca.ProCamera2D
                 EditorGUI.indentLevel = 10;
 
                 position.width = contentPos.width;
-                // From here contentPos holds the 50-pixel rect for the min field, placed at the
-                // slider's left edge.
+                // From here contentPos holds the 50-pixel rect for the min field, placed in the
+                // space reserved right of the slider.
+                contentPos.x += contentPos.width + 2;
                 contentPos.width = 50;
 
                 EditorGUI.MinMaxSlider(position, ref minValue, ref maxValue, attr.minLimit, attr.maxLimit);
@@ -44,15 +45,14 @@ namespace Com.LuisPedroFonseca.ProCamera2D
                 {
                     float contentWidth = contentPos.width * 0.5f;
                     EditorGUIUtility.labelWidth = label.text.Length * 2f + 3f;
-                    // Substring(0, 1) and later Substring(0, 3) need a label of at least three
-                    // characters when showMinMax is set.
+                    // The max field's label takes up to the first three characters of the label.
                     minValue = EditorGUI.FloatField(contentPos, new GUIContent("  " + label.text.Substring(0, 1).ToUpper()), minValue);
                     contentPos.x += contentPos.width + contentWidth / 2;
                     // Min is clamped between minLimit and the current max, so typing a min above
                     // max pulls it down to max.
                     minValue = Mathf.Clamp(minValue, attr.minLimit, maxValue);
                     EditorGUIUtility.labelWidth = label.text.Length * 2f + 8f;
-                    maxValue = EditorGUI.FloatField(contentPos, new GUIContent(label.text.Substring(0, 3).ToUpper()), maxValue);
+                    maxValue = EditorGUI.FloatField(contentPos, new GUIContent(label.text.Substring(0, System.Math.Min(3, label.text.Length)).ToUpper()), maxValue);
                     EditorGUIUtility.labelWidth = old;
                 }
                 // Runs even without the fields, keeping max between min and maxLimit before
