@@ -10,7 +10,7 @@ public class EditorResourcesTests
     public void HeaderFollowsTheSkinAndTheIconLoads()
     {
         var root = new DirectoryInfo(AppContext.BaseDirectory);
-        while (!root.GetDirectories("001_*").Any())
+        while (!root.GetDirectories("game").Any())
         {
             root = root.Parent;
         }
