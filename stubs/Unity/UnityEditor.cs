@@ -40,7 +40,9 @@ namespace UnityEditor
         public void DrawDefaultInspector()
         {
             Console.WriteLine("Script: " + target.GetType().Name);
-            // Unity finds drawers by their attribute in every loaded assembly, internal ones included.
+            // Unity finds drawers by their attribute in every assembly of the project, internal ones
+            // included; here those the inspected type references are loaded first.
+            foreach (var name in target.GetType().Assembly.GetReferencedAssemblies()) Assembly.Load(name);
             var drawers = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
                 .Where(t => t.IsDefined(typeof(CustomPropertyDrawer), false))
                 .ToDictionary(t => t.GetCustomAttribute<CustomPropertyDrawer>().type);
